@@ -1,7 +1,10 @@
 // Stand-in for the Stimulsoft reporting library, written from the report's calls.
 using System;
 using System.Collections.Generic;
+using System.Data;
 using System.Globalization;
+using System.Linq;
+using Stimulsoft.Base.Drawing;
 using Stimulsoft.Report.Components;
 using Stimulsoft.Report.Dictionary;
 using Stimulsoft.Report.Engine;
@@ -48,6 +51,99 @@ namespace Stimulsoft.Report
         {
             if (value == null || value is DBNull) return convertNulls ? (type.IsValueType ? Activator.CreateInstance(type) : null) : value;
             return Convert.ChangeType(value, type, CultureInfo.InvariantCulture);
+        }
+
+        private readonly Dictionary<string, DataSet> registered = new Dictionary<string, DataSet>();
+        private StiPage page;
+        private StiPage printed;
+        private double top;
+
+        public void RegData(string name, DataSet data)
+        {
+            registered[name] = data;
+        }
+
+        /// <summary>
+        /// Prints each page's bands over the rows of the data band's source: the page header on every page,
+        /// the column header above the first row and on each later page that holds rows, a group header
+        /// where the group key changes, the data band for each row, a group footer after each group's last
+        /// row and the footer after the last row.
+        /// </summary>
+        public void Render()
+        {
+            RenderedPages.Clear();
+            foreach (var current in Pages)
+            {
+                page = current;
+                var header = Band<StiHeaderBand>();
+                var group = Band<StiGroupHeaderBand>();
+                var data = Band<StiDataBand>();
+                var source = DataSources.First(s => s.Name == data.DataSourceName);
+                var rows = Rows(source.NameInSource);
+                var keys = rows.Select(row => { source.Row = row; return group.InvokeGetValue(); }).ToList();
+                NewPage();
+                data.InvokeBeginRender();
+                Print(header, null);
+                for (var i = 0; i < rows.Count; i++)
+                {
+                    source.Row = rows[i];
+                    if (i == 0 || !Equals(keys[i], keys[i - 1]))
+                    {
+                        group.InvokeBeginRender();
+                        Print(group, header);
+                    }
+                    group.InvokeRendering();
+                    data.InvokeRendering();
+                    Print(data, header);
+                    if (i == rows.Count - 1 || !Equals(keys[i], keys[i + 1]))
+                    {
+                        Print(Band<StiGroupFooterBand>(), null);
+                        group.InvokeEndRender();
+                    }
+                }
+                Print(Band<StiFooterBand>(), null);
+                data.InvokeEndRender();
+            }
+            TotalPageCount = RenderedPages.Count;
+            EndRender?.Invoke(this, EventArgs.Empty);
+        }
+
+        private T Band<T>() where T : StiBand
+        {
+            return page.Components.OfType<T>().First();
+        }
+
+        /// <summary>The rows of "DataSetName.TableName" among the registered data sets; none when it isn't there.</summary>
+        private List<DataRow> Rows(string nameInSource)
+        {
+            var names = nameInSource.Split('.');
+            DataSet data;
+            if (!registered.TryGetValue(names[0], out data) || !data.Tables.Contains(names[1])) return new List<DataRow>();
+            return data.Tables[names[1]].Rows.Cast<DataRow>().ToList();
+        }
+
+        private void NewPage()
+        {
+            printed = new StiPage { Name = page.Name, Report = this };
+            RenderedPages.Add(printed);
+            PageNumber = RenderedPages.Count;
+            top = 0;
+            Print(Band<StiPageHeaderBand>(), null);
+        }
+
+        /// <summary>Prints a copy of the band; one that doesn't fit starts a new page, topped by the repeated band if any.</summary>
+        private void Print(StiBand band, StiBand repeated)
+        {
+            var bounds = band.ClientRectangle;
+            if (top + bounds.Height > page.PageHeight - page.Margins.Top - page.Margins.Bottom)
+            {
+                NewPage();
+                if (repeated != null) Print(repeated, null);
+            }
+            var copy = band.Copy(printed);
+            copy.ClientRectangle = new RectangleD(bounds.Left, top, bounds.Width, bounds.Height);
+            printed.Components.Add(copy);
+            top += bounds.Height;
         }
 
         public string ToString(object sender, object value, bool allowExcelCheck)
