@@ -3,7 +3,9 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Globalization;
+using System.IO;
 using System.Linq;
+using System.Text;
 using Stimulsoft.Base.Drawing;
 using Stimulsoft.Report.Components;
 using Stimulsoft.Report.Dictionary;
@@ -17,6 +19,8 @@ namespace Stimulsoft.Report
     public enum StiReportLanguageType { CSharp }
 
     public enum StiReportUnitType { Inches }
+
+    public enum StiExportFormat { Text }
 
     public class StiReport
     {
@@ -144,6 +148,52 @@ namespace Stimulsoft.Report
             copy.ClientRectangle = new RectangleD(bounds.Left, top, bounds.Width, bounds.Height);
             printed.Components.Add(copy);
             top += bounds.Height;
+        }
+
+        /// <summary>
+        /// Writes the rendered pages as plain text, a form feed between pages: one line for each row of
+        /// components in a printed band, a character for each 0.08 inch, horizontal lines on a line of
+        /// their own above the texts that share their top.
+        /// </summary>
+        public void ExportDocument(StiExportFormat format, Stream stream)
+        {
+            using (var writer = new StreamWriter(stream, new UTF8Encoding(false), 1024, true))
+            {
+                foreach (var rendered in RenderedPages)
+                {
+                    if (rendered != RenderedPages[0]) writer.Write('\f');
+                    foreach (var row in rendered.Components.Cast<StiContainer>().SelectMany(band => band.Components
+                        .GroupBy(component => component.ClientRectangle.Top).OrderBy(components => components.Key)))
+                    {
+                        WriteLine(writer, row.OfType<StiHorizontalLinePrimitive>());
+                        WriteLine(writer, row.OfType<StiText>());
+                    }
+                }
+            }
+        }
+
+        private static void WriteLine(TextWriter writer, IEnumerable<StiComponent> components)
+        {
+            if (!components.Any()) return;
+            var line = new StringBuilder();
+            foreach (var component in components)
+            {
+                var left = Column(component.ClientRectangle.Left);
+                var width = Column(component.ClientRectangle.Left + component.ClientRectangle.Width) - left;
+                var text = component as StiText;
+                var value = text != null ? text.TextValue ?? "" : new string(((StiHorizontalLinePrimitive)component).Style == StiPenStyle.Double ? '=' : '-', width);
+                var alignment = text != null ? text.HorAlignment : StiTextHorAlignment.Left;
+                var start = Math.Max(0, alignment == StiTextHorAlignment.Right ? left + width - value.Length
+                    : alignment == StiTextHorAlignment.Center ? left + (width - value.Length) / 2 : left);
+                line.Append(' ', Math.Max(0, start + value.Length - line.Length));
+                line.Remove(start, value.Length).Insert(start, value);
+            }
+            writer.WriteLine(line.ToString().TrimEnd());
+        }
+
+        private static int Column(double inches)
+        {
+            return (int)Math.Round(inches / 0.08);
         }
 
         public string ToString(object sender, object value, bool allowExcelCheck)
