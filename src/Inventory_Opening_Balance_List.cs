@@ -98,7 +98,7 @@ namespace Reports
         /// </summary>
         public string Text12_GetValue_End(StiComponent sender)
         {
-            return ((string)("Page : " + this.ToString(sender, this.PageNumber, true) + " of " + this.ToString(sender, this.TotalPageCount, true)));
+            return "Page : " + this.ToString(sender, this.PageNumber, true) + " of " + this.ToString(sender, this.TotalPageCount, true);
         }
         
         public void Text2__GetValue(object sender, StiGetValueEventArgs e)
@@ -332,7 +332,7 @@ namespace Reports
             // 
             // Variables
             // 
-            this.Dictionary.Variables.Add(new StiVariable("", "CompanyName", "CompanyName", "", ((System.Type)(typeof(string))), "", false, StiVariableInitBy.Value, false));
+            this.Dictionary.Variables.Add(new StiVariable("", "CompanyName", "CompanyName", "", typeof(string), "", false, StiVariableInitBy.Value, false));
             this.NeedsCompiling = false;
             // 
             // Inventory_Opening_Balance_List
